@@ -1,0 +1,306 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Net;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Soap;
+
+
+namespace Updater
+{
+	[Serializable]
+	public class Parametrai
+	{
+		public string versijos_failas = "versija.txt";
+		public string atnaujinimu_failas = "nenurodyta2";
+		public string paleidziamas_failas = "nenurodyta3";
+		public string serverio_adresas = "nenurodyta4";
+	}
+
+	public class Config
+	{
+		private const string init = "updater.ini";
+		public static Parametrai parametrai = new Parametrai();
+		
+		public Config()
+		{
+			LoadSettings();
+		}
+		
+		public void LoadSettings()
+		{
+			IFormatter formatter = new SoapFormatter();
+			if (File.Exists(init))
+			{
+				Stream streamIni = File.Open(init, FileMode.Open, FileAccess.Read, FileShare.Read);
+				try
+				{
+					parametrai = (Parametrai)formatter.Deserialize(streamIni);
+					streamIni.Close();
+				}
+				catch
+				{
+					streamIni.Close();
+					SaveSettings();
+				}
+			}
+			else
+			{
+				SaveSettings();
+			}
+		}
+		
+		public void SaveSettings()
+		{
+			IFormatter formatter = new SoapFormatter();
+			Stream streamIni = File.Open(init, FileMode.Create);
+			formatter.Serialize(streamIni, parametrai);
+			streamIni.Close();
+		}
+	}
+
+	public struct Path
+	{
+		public string Source;
+		public string Destination;
+	}
+
+	public class Downloader
+	{
+		RichTextBox _TextBox = null;
+		ProgressBar _ProgressBar = null;
+		byte[] buf = new byte[20 * 1024];
+		
+		public Downloader(object _TextBox, object _ProgressBar)
+		{
+			if (_TextBox != null)
+				this._TextBox = (RichTextBox) _TextBox;
+			if (_ProgressBar != null)
+				this._ProgressBar = (ProgressBar) _ProgressBar;
+		}
+
+		public void Get(Path path)
+		{
+			//failinio atsisjuntimas
+			if (_TextBox != null)
+			{
+				this._TextBox.AppendText(string.Format("Parsiunčiamas failas {0}\n",path.Destination));
+				_TextBox.Refresh();
+			}
+			WebRequest request = HttpWebRequest.Create(path.Destination);
+			WebResponse response = request.GetResponse();
+
+			Stream isFile = response.GetResponseStream();
+			Int64 FileSize = response.ContentLength;
+
+			FileStream fsFile = new FileStream(path.Source, FileMode.Create);
+
+			// parodome eigos juosta
+			if (_ProgressBar != null) 
+			{
+				_ProgressBar.Value = _ProgressBar.Minimum;
+				if (FileSize < Int32.MaxValue)
+				{
+					_ProgressBar.Step = 1;
+					_ProgressBar.Maximum = (int) FileSize / buf.Length + 1;
+				}
+			}
+			
+			while (true)
+			{
+				int blockSize = isFile.Read(buf, 0, buf.Length);
+				if (blockSize == 0)
+					break;
+				fsFile.Write(buf, 0, blockSize);                // Write file block
+				if (_ProgressBar != null) _ProgressBar.PerformStep();
+			}
+			fsFile.Close();
+		}
+	}
+
+	public class fMain : System.Windows.Forms.Form
+	{
+		public System.Windows.Forms.RichTextBox tbInfo;
+		public System.Windows.Forms.ProgressBar pBar;
+
+		/// <summary>
+		/// Pagrindinis programos objektas
+		/// </summary>
+		public static fMain _fMain;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+
+		public fMain()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+		}
+		public void  Main_()
+		{
+			//sutvarkome konfigūracinis failas
+			Config cfg = new Config();
+			
+			Downloader dt = new Downloader(tbInfo, pBar);
+
+			Path versPath = new Path();
+			versPath.Source =  "_"+Config.parametrai.versijos_failas;
+			versPath.Destination = Config.parametrai.serverio_adresas + Config.parametrai.versijos_failas;
+			
+			Path programPath = new Path();
+			programPath.Source = "_" + Config.parametrai.atnaujinimu_failas;
+			programPath.Destination = Config.parametrai.serverio_adresas + Config.parametrai.atnaujinimu_failas;
+			
+			//nuskaitome kiek nauja versija
+			tbInfo.AppendText("Palyginamos programos versijos...\n");
+			dt.Get(versPath);
+			int versintVers = GetVersija(versPath.Source);
+			int localvers = GetVersija(Config.parametrai.versijos_failas);
+					
+			tbInfo.AppendText(String.Format("Sistemoje naudojama versija: {0} v.\n", localvers));
+			
+			if (versintVers > localvers)
+			{
+				tbInfo.AppendText(String.Format("Pateikta nauja programos versija: {0} v.\n", versintVers));
+
+				//jei pasikeite ir programa
+				if (File.Exists(programPath.Source)) File.Delete(programPath.Source);
+				dt.Get(programPath);
+
+				// istrinam senu versijos faila ir perkeliampa nauja
+				File.Delete(Config.parametrai.versijos_failas);
+				File.Move(versPath.Source, Config.parametrai.versijos_failas);
+				
+				tbInfo.AppendText("Sėkmingai atnaujinta sistema\n");
+				MessageBox.Show("Sėkmingai atnaujinta sistema");
+
+				ProcessStartInfo proc = new ProcessStartInfo(programPath.Source);
+				Process.Start(proc);
+			}
+			else
+			{
+				tbInfo.AppendText(String.Format("Sistemoje jau įdiegta naujausia versija\n"));
+				
+				ProcessStartInfo proc = new ProcessStartInfo(Config.parametrai.paleidziamas_failas);
+				if (File.Exists(Config.parametrai.paleidziamas_failas))
+					Process.Start(proc);
+			}
+		}
+
+		private static int GetVersija(string versijos_fn)
+		{
+			int v = -1;
+			if (File.Exists(versijos_fn))
+			{
+				string github_versija;
+				StreamReader sr = File.OpenText(versijos_fn);
+				github_versija  = sr.ReadLine();
+				sr.Close();
+				try
+				{
+					v = Int32.Parse(github_versija);
+				}
+				catch {}
+			}
+			return v;
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.pBar = new System.Windows.Forms.ProgressBar();
+			this.tbInfo = new System.Windows.Forms.RichTextBox();
+			this.SuspendLayout();
+			// 
+			// pBar
+			// 
+			this.pBar.Location = new System.Drawing.Point(8, 88);
+			this.pBar.Name = "pBar";
+			this.pBar.Size = new System.Drawing.Size(424, 23);
+			this.pBar.TabIndex = 1;
+			// 
+			// tbInfo
+			// 
+			this.tbInfo.Location = new System.Drawing.Point(8, 8);
+			this.tbInfo.Name = "tbInfo";
+			this.tbInfo.ReadOnly = true;
+			this.tbInfo.Size = new System.Drawing.Size(424, 72);
+			this.tbInfo.TabIndex = 2;
+			this.tbInfo.Text = "";
+			// 
+			// fMain
+			// 
+			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+			this.ClientSize = new System.Drawing.Size(438, 118);
+			this.Controls.Add(this.tbInfo);
+			this.Controls.Add(this.pBar);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "fMain";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+
+	public class Updater
+	{
+		
+
+		[STAThread]
+		private static void Main(string[] args)
+		{			
+			if ( args.Length > 0 ) 
+			{
+				if (File.Exists(args[0]))
+				{
+					ProcessStartInfo proc = new ProcessStartInfo(args[0]);
+					Process.Start(proc);
+				}
+			}
+			else
+			{
+				fMain MainWindow = new fMain();
+				MainWindow.Show();
+				try 
+				{
+					MainWindow.Main_();	
+				}
+				catch(Exception exc)
+				{
+					MainWindow.tbInfo.AppendText(string.Format("Sistemos atnaujinimo klaida:\n{0}\n", exc.Message));
+					MessageBox.Show(exc.Message, "Sistemos atnaujinimo klaida");
+				}
+			}
+			
+			Application.Exit();
+		}
+	}
+}
