@@ -43,6 +43,9 @@ namespace Tests
 		public static string TextOf(Control c)
 		{
 			string s = "";
+			System.Reflection.FieldInfo m = c.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			if (m != null)
+				s = m.GetValue(c) + "|";
 			foreach (Control x in c.Controls)
 				s += x.Text + "|" + TextOf(x);
 			return s;
@@ -58,8 +61,8 @@ namespace Tests
 	public static class Threads
 	{
 		/// <summary>
-		/// Runs a program's Main on a thread of its own: its Application.Exit then ends only that
-		/// thread's message loops, not those of the tests after it.
+		/// Runs a program's Main on a thread of its own, so that its Application.Exit does not end
+		/// the message loops of the tests after it.
 		/// </summary>
 		public static void Run(Action a)
 		{
@@ -70,6 +73,8 @@ namespace Tests
 			t.SetApartmentState(System.Threading.ApartmentState.STA);
 			t.Start();
 			t.Join();
+			// Mono posts the quit of Application.Exit to the first window thread: it is taken here.
+			Application.DoEvents();
 			if (e != null)
 				throw new Exception("on its thread", e);
 		}
