@@ -1697,8 +1697,9 @@ namespace GUI
 			for (int i = 0; i <= iQueryPar.GetUpperBound(0); i++) {
 				// Criteria 0 to 7 all read the single shared text box. Criterion 1 sends it as
 				// @santrumpa and every other one as @zodis, so only one of them can be combined
-				// with a second criterion per query.
-				if (iQueryPar[i] <= 7 && richTextBox1.Enabled) {
+				// with a second criterion per query. The box's Enabled is not read here: this runs
+				// while the modal cancel dialog is up, which under Mono disables the window.
+				if (iQueryPar[i] <= 7) {
 					if (iQueryPar[i] == 1) {
 						spar = cmd.Parameters.Add("@santrumpa", System.Data.SqlDbType.NVarChar, 100);
 					} else {
