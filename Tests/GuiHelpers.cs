@@ -83,6 +83,14 @@ namespace Tests
 			return (FFind)mf.MdiChildren.Last();
 		}
 
+		/// <summary>A search window of a group 0 user with all sources ("Visi") chosen.</summary>
+		public static FFind FindInAllSources(int port)
+		{
+			FFind ff = Find(Frame(port, 0));
+			ChooseSources(ff, "Visi");
+			return ff;
+		}
+
 		public static T F<T>(object o, string name)
 		{
 			return (T)o.GetType().GetField(name, All).GetValue(o);

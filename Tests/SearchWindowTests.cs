@@ -80,9 +80,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = new ModalCloser()) {
-				FMainFrame mf = Gui.Frame(server.Port, 0);
-				FFind ff = Gui.Find(mf);
-				Gui.ChooseSources(ff, "Visi");
+				FFind ff = Gui.FindInAllSources(server.Port);
+				FMainFrame mf = ff.mf;
 				Button bFind = Gui.F<Button>(ff, "bFind");
 				Assert.False(bFind.Enabled);
 

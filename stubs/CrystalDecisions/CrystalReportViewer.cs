@@ -63,9 +63,6 @@ namespace CrystalDecisions.Windows.Forms
 			StringBuilder sb = new StringBuilder(sAntraste);
 			if (dt != null) {
 				foreach (DataRow dr in dt.Rows) {
-					if (dr.RowState == DataRowState.Deleted) {
-						continue;
-					}
 					if (iReportType == 1) {
 						string sAntr = dr[0].ToString();
 						string sTekstas = dr[1].ToString();

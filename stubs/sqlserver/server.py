@@ -1,6 +1,6 @@
 # A stand-in for Microsoft SQL Server, which can't be had here: it speaks enough TDS 7.4 for
 # Mono's System.Data.SqlClient and serves 003_GUI/sql/ from an in-memory sqlite3 database
-# (SELECT batches, sp_executesql, and the procedure zp_uzklausa_2 from zp_uzklausa_2.py).
+# (SELECT batches, and the procedure zp_uzklausa_2 from zp_uzklausa_2.py).
 # Usage: python3 stubs/sqlserver/server.py [PORT] [--delay SECONDS]
 #   PORT defaults to 1433 (0 picks a free one); --delay makes each procedure call wait that long
 #   first (an ATTENTION from SqlCommand.Cancel ends the wait). Prints "listening on 127.0.0.1:PORT".
@@ -11,7 +11,7 @@ sys.path.insert(0, HERE)
 SQL_DIR = os.path.join(HERE, '..', '..', '003_GUI', 'sql')
 COLLATION = b'\x09\x04\xd0\x00\x34'  # Latin1_General_CI_AS
 DONE_MORE, DONE_ERROR, DONE_COUNT, DONE_ATTN = 0x01, 0x02, 0x10, 0x20
-INTN_SIZE = {'tinyint': 1, 'smallint': 2, 'int': 4, 'bigint': 8}
+INTN_SIZE = {'tinyint': 1, 'int': 4}
 
 db = sqlite3.connect(':memory:', check_same_thread=False, isolation_level=None)
 lock = threading.Lock()
@@ -59,19 +59,11 @@ def error(msg, number=50000, cls=16):
 
 def sqltype(decl, values):
 	d = (decl or '').upper()
-	for key, t in (('TINYINT', 'tinyint'), ('SMALLINT', 'smallint'), ('BIGINT', 'bigint'), ('BIT', 'bit'),
-			('INT', 'int'), ('CHAR', 'nvarchar'), ('TEXT', 'nvarchar'), ('CLOB', 'nvarchar'),
-			('REAL', 'float'), ('FLOA', 'float'), ('DOUB', 'float')):
+	for key, t in (('TINYINT', 'tinyint'), ('INT', 'int'), ('CHAR', 'nvarchar')):
 		if key in d:
 			return t
 	v = next((v for v in values if v is not None), None)
-	if isinstance(v, bool):
-		return 'bit'
-	if isinstance(v, int):
-		return 'int' if -2**31 <= v < 2**31 else 'bigint'
-	if isinstance(v, float):
-		return 'float'
-	return 'nvarchar'
+	return 'int' if isinstance(v, int) else 'nvarchar'
 
 
 def result_set(columns, rows):
@@ -79,20 +71,11 @@ def result_set(columns, rows):
 	types = []
 	meta = struct.pack('<BH', 0x81, len(columns))
 	for i, (name, t) in enumerate(columns):
-		t = t.lower()
-		if t == 'nvarchar' and any(r[i] is not None and len(str(r[i]).encode('utf-16le')) > 8000 for r in rows):
-			t = 'nvarchar(max)'
 		types.append(t)
 		if t in INTN_SIZE:
 			ti = bytes([0x26, INTN_SIZE[t]])
-		elif t == 'bit':
-			ti = b'\x68\x01'
-		elif t == 'float':
-			ti = b'\x6d\x08'
 		elif t == 'nvarchar':
 			ti = b'\xe7\x40\x1f' + COLLATION
-		elif t == 'nvarchar(max)':
-			ti = b'\xe7\xff\xff' + COLLATION
 		else:
 			raise ValueError('unknown column type %r' % t)
 		meta += struct.pack('<IH', 0, 1) + ti + bvarchar(name)
@@ -100,34 +83,21 @@ def result_set(columns, rows):
 	for r in rows:
 		row = bytearray(b'\xd1')
 		for t, v in zip(types, r):
-			if t in INTN_SIZE or t == 'bit':
-				n = INTN_SIZE.get(t, 1)
-				row += b'\x00' if v is None else bytes([n]) + int(v).to_bytes(n, 'little', signed=t not in ('tinyint', 'bit'))
-			elif t == 'float':
-				row += b'\x00' if v is None else b'\x08' + struct.pack('<d', float(v))
+			if t in INTN_SIZE:
+				n = INTN_SIZE[t]
+				row += b'\x00' if v is None else bytes([n]) + int(v).to_bytes(n, 'little', signed=t == 'int')
 			elif v is None:
-				row += b'\xff\xff' if t == 'nvarchar' else b'\xff' * 8
+				row += b'\xff\xff'
 			else:
 				data = str(v).encode('utf-16le')
-				if t == 'nvarchar':
-					row += struct.pack('<H', len(data)) + data
-				else:
-					row += struct.pack('<Q', len(data)) + (struct.pack('<I', len(data)) + data if data else b'') + b'\0\0\0\0'
+				row += struct.pack('<H', len(data)) + data
 		out.append(bytes(row))
 	return out
 
 
 # ---- running SQL ----
 
-class Params(dict):
-	"""Named sqlite parameters (keys in lower case) looked up case-insensitively, as SQL Server does."""
-	def __missing__(self, k):
-		if k.lower() in self:
-			return dict.get(self, k.lower())
-		raise KeyError(k)
-
-
-def run_sql(sql, params=None, token=0xFD):
+def run_sql(sql):
 	sql = sql.strip().rstrip(';')
 	with lock:
 		decls = None
@@ -139,22 +109,20 @@ def run_sql(sql, params=None, token=0xFD):
 				pass
 			finally:
 				db.execute('drop view if exists _stub_q')
-		cur = db.execute(sql, Params(params or {}))
+		cur = db.execute(sql)
 		if cur.description is None:
-			return [done(DONE_COUNT | (token == 0xFF), max(cur.rowcount, 0), token)]
+			return [done(DONE_COUNT, max(cur.rowcount, 0))]
 		rows = cur.fetchall()
 	names = [d[0] for d in cur.description]
 	decls = decls if decls and len(decls) == len(names) else [None] * len(names)
 	cols = [(n, sqltype(decls[i], [r[i] for r in rows])) for i, n in enumerate(names)]
-	return result_set(cols, rows) + [done(DONE_COUNT | (token == 0xFF), len(rows), token)]
+	return result_set(cols, rows) + [done(DONE_COUNT, len(rows))]
 
 
 def run_proc(name, plist, attn):
 	if delay and attn.wait(delay):
 		raise Cancelled()
 	params = {n.lstrip('@').lower(): v for n, v in plist if n}
-	if name in ('sp_executesql', 10):
-		return run_sql(plist[0][1], {k: v for k, v in params.items() if k not in ('stmt', 'params')}, 0xFF), 0
 	if name != 'zp_uzklausa_2':
 		raise Exception("Could not find stored procedure '%s'." % name)
 	import zp_uzklausa_2
@@ -167,12 +135,6 @@ def run_proc(name, plist, attn):
 
 
 # ---- request parsing ----
-
-FIXED = {0x1F: 0, 0x30: 1, 0x32: 1, 0x34: 2, 0x38: 4, 0x3A: 4, 0x3B: 4, 0x3C: 8, 0x3D: 8, 0x3E: 8, 0x7A: 4, 0x7F: 8}
-BYTELEN = {0x24, 0x26, 0x37, 0x3F, 0x68, 0x6A, 0x6C, 0x6D, 0x6E, 0x6F, 0x2F, 0x27, 0x2D, 0x25}
-USHORTLEN = {0xA5, 0xA7, 0xAD, 0xAF, 0xE7, 0xEF}
-CHARTYPES = {0xA7, 0xAF, 0xE7, 0xEF, 0x23, 0x63}
-
 
 class Reader:
 	def __init__(self, data, pos=0):
@@ -187,68 +149,22 @@ class Reader:
 	def u(self, fmt):
 		return struct.unpack('<' + fmt, self.take(struct.calcsize('<' + fmt)))[0]
 
-	def plp(self):
-		if self.u('Q') == 0xFFFFFFFFFFFFFFFF:
-			return None
-		data = b''
-		while True:
-			n = self.u('I')
-			if n == 0:
-				return data
-			data += self.take(n)
-
-
-def decode(t, data):
-	if data is None:
-		return None
-	if t in (0xE7, 0xEF, 0x63):
-		return data.decode('utf-16le')
-	if t in (0xA7, 0xAF, 0x23, 0x2F, 0x27):
-		return data.decode('cp1252')
-	if t in (0x26, 0x30, 0x34, 0x38, 0x7F, 0x68, 0x32):
-		return int.from_bytes(data, 'little', signed=len(data) > 1)
-	if t in (0x6D, 0x3B, 0x3E):
-		return struct.unpack('<d' if len(data) == 8 else '<f', data)[0]
-	return data
-
 
 def read_param(r):
+	"""One RPC parameter of the types the client sends: INTN, BITN and NVARCHAR."""
 	name = r.take(r.u('B') * 2).decode('utf-16le')
 	r.u('B')  # status flags
 	t = r.u('B')
-	if t in FIXED:
-		return name, decode(t, r.take(FIXED[t]) if FIXED[t] else None)
-	if t in BYTELEN:
-		r.u('B')
-		if t in (0x6A, 0x6C, 0x37, 0x3F):
-			r.take(2)  # precision, scale
-	elif t in (0x29, 0x2A, 0x2B):
-		r.u('B')  # scale
-	elif t in USHORTLEN:
-		if r.u('H') == 0xFFFF:
-			if t in CHARTYPES:
-				r.take(5)
-			return name, decode(t, r.plp())
-	elif t in (0x22, 0x23, 0x63, 0x62):
-		r.u('I')
-	elif t == 0xF1:
-		if r.u('B'):
-			for _ in range(2):
-				r.take(r.u('B') * 2)
-			r.take(r.u('H') * 2)
-		return name, decode(t, r.plp())
-	elif t != 0x28:
-		raise ValueError('parameter %s: unsupported type 0x%02X' % (name, t))
-	if t in CHARTYPES:
-		r.take(5)
-	if t in USHORTLEN:
+	if t in (0x26, 0x68):
+		r.u('B')  # maximal length
+		n = r.u('B')
+		return name, int.from_bytes(r.take(n), 'little', signed=n > 1) if n else None
+	if t == 0xE7:
+		r.u('H')  # maximal length
+		r.take(5)  # collation
 		n = r.u('H')
-		return name, decode(t, None if n == 0xFFFF else r.take(n))
-	if t in (0x22, 0x23, 0x63, 0x62):
-		n = r.u('I')
-		return name, decode(t, None if n == 0xFFFFFFFF else r.take(n))
-	n = r.u('B')
-	return name, decode(t, r.take(n) if n else None)
+		return name, None if n == 0xFFFF else r.take(n).decode('utf-16le')
+	raise ValueError('parameter %s: unsupported type 0x%02X' % (name, t))
 
 
 def skip_headers(data):
@@ -352,10 +268,8 @@ class Connection:
 		elif kind == 3:  # RPC
 			try:
 				r = Reader(data, skip_headers(data))
-				n = r.u('H')
-				name = r.u('H') if n == 0xFFFF else r.take(n * 2).decode('utf-16le')
-				if isinstance(name, str):
-					name = name.replace('[', '').replace(']', '').split('.')[-1].lower()
+				name = r.take(r.u('H') * 2).decode('utf-16le')
+				name = name.replace('[', '').replace(']', '').split('.')[-1].lower()
 				r.u('H')  # option flags
 				plist = []
 				while r.p < len(r.b) and r.b[r.p] not in (0xFF, 0xFE):

@@ -75,7 +75,6 @@ LIST_CRITERIA = {17: ('SrKodas', 'vartojimosritis'), 18: ('KilmKlbKodas', 'klime
 
 # The count criteria: the function counting in the term's text and the parameter ("=n", "<n", ">n").
 COUNT_CRITERIA = {15: ('zp_zodziu_sk', 'nzoddziai'), 16: ('zp_raidziu_sk', 'nraidziai')}
-OPERATORS = {'=': '=', '<': '<', '>': '>'}
 
 
 def _lower(s):
@@ -127,8 +126,6 @@ def _functions(db):
 
 
 def _int(v):
-	if isinstance(v, bool):
-		return int(v)
 	try:
 		return int(str(v).strip())
 	except (TypeError, ValueError):
@@ -176,7 +173,7 @@ def _criterion(db, c, params):
 		m = re.match(r'^\s*([=<>])\s*(\d+)\s*$', str(params.get(name) or ''))
 		if not m:
 			return set()
-		return _ids(db, 'SELECT TrmKodas FROM Terminas WHERE %s(TrmPavad) %s ?' % (func, OPERATORS[m.group(1)]),
+		return _ids(db, 'SELECT TrmKodas FROM Terminas WHERE %s(TrmPavad) %s ?' % (func, m.group(1)),
 			[int(m.group(2))])
 	if c in LIST_CRITERIA:
 		column, name = LIST_CRITERIA[c]
@@ -187,8 +184,8 @@ def _criterion(db, c, params):
 	return set()
 
 
-def _empty(status=0):
-	return [(cols, []) for cols in (TABLE, TABLE1, TABLE2, TABLE3, TABLE4, TABLE5)], status
+def _empty():
+	return [(cols, []) for cols in (TABLE, TABLE1, TABLE2, TABLE3, TABLE4, TABLE5)], 0
 
 
 def run(db, params):
