@@ -58,33 +58,21 @@ namespace Tests
 		}
 	}
 
-	public static class Threads
-	{
-		/// <summary>
-		/// Runs a program's Main on a thread of its own, so that its Application.Exit does not end
-		/// the message loops of the tests after it.
-		/// </summary>
-		public static void Run(Action a)
-		{
-			Exception e = null;
-			System.Threading.Thread t = new System.Threading.Thread(delegate() {
-				try { a(); } catch (Exception x) { e = x; }
-			});
-			t.SetApartmentState(System.Threading.ApartmentState.STA);
-			t.Start();
-			t.Join();
-			// Mono posts the quit of Application.Exit to the first window thread: it is taken here.
-			Application.DoEvents();
-			if (e != null)
-				throw new Exception("on its thread", e);
-		}
-	}
-
 	/// <summary>Runs a test in a fresh empty working directory.</summary>
 	public class TempDir : IDisposable
 	{
 		public string Path;
 		string old = Environment.CurrentDirectory;
+
+		static TempDir()
+		{
+			// Mono posts the quit of Application.Exit (the Updater's Main) to the thread that first
+			// used Windows Forms. That is this thread, which then ends, so that no test's message
+			// loop receives the quit. Every test starts with a TempDir.
+			System.Threading.Thread t = new System.Threading.Thread(Application.DoEvents);
+			t.Start();
+			t.Join();
+		}
 
 		public TempDir()
 		{

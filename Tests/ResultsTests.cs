@@ -49,9 +49,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = Closer()) {
-				FMainFrame mf = Gui.Frame(server.Port, 0);
-				FFind ff = Gui.Find(mf);
-				Gui.ChooseSources(ff, "Visi");
+				FFind ff = Gui.FindInAllSources(server.Port);
+				FMainFrame mf = ff.mf;
 				DataView dv = Search(ff, 0, "*tinkl*", mc);
 				DataGrid grid = Gui.F<DataGrid>(ff, "dataGrid1");
 				Assert.Equal(12, dv.Count);
@@ -74,7 +73,6 @@ namespace Tests
 				// At the maximum the question comes first; Yes clears the old rows.
 				mf.ConnInfo.iMaxRec = 15;
 				dv = Search(ff, 0, "modem*", mc);
-				Console.Error.WriteLine("TEXTS: " + string.Join(" // ", mc.Texts));
 				Assert.Contains(mf.messages[14], mc.Texts.Single());
 				Assert.Equal(new string[] { "modemas" }, Terms(dv));
 				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FCancel);
@@ -87,9 +85,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = Closer()) {
-				FMainFrame mf = Gui.Frame(server.Port, 0);
-				FFind ff = Gui.Find(mf);
-				Gui.ChooseSources(ff, "Visi");
+				FFind ff = Gui.FindInAllSources(server.Port);
+				FMainFrame mf = ff.mf;
 				Button clear = Gui.F<Button>(ff, "bDelete");
 				Button reset = Gui.F<Button>(ff, "button1");
 				Gui.F<CheckBox>(ff, "checkBox21").Checked = true;
@@ -137,9 +134,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = Closer()) {
-				FMainFrame mf = Gui.Frame(server.Port, 0);
-				FFind ff = Gui.Find(mf);
-				Gui.ChooseSources(ff, "Visi");
+				FFind ff = Gui.FindInAllSources(server.Port);
+				FMainFrame mf = ff.mf;
 				Gui.F<CheckBox>(ff, "checkBox22").Checked = true;
 				DataView dv = Search(ff, 0, "*tinkl*", mc);
 				DataGrid grid = Gui.F<DataGrid>(ff, "dataGrid1");
@@ -172,9 +168,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = Closer()) {
-				FMainFrame mf = Gui.Frame(server.Port, 0);
-				FFind ff = Gui.Find(mf);
-				Gui.ChooseSources(ff, "Visi");
+				FFind ff = Gui.FindInAllSources(server.Port);
+				FMainFrame mf = ff.mf;
 				DataView dv = Search(ff, 0, "*tinkl*", mc);
 				DataGrid grid = Gui.F<DataGrid>(ff, "dataGrid1");
 
@@ -223,9 +218,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = Closer()) {
-				FMainFrame mf = Gui.Frame(server.Port, 0);
-				FFind ff = Gui.Find(mf);
-				Gui.ChooseSources(ff, "Visi");
+				FFind ff = Gui.FindInAllSources(server.Port);
+				FMainFrame mf = ff.mf;
 				Gui.Criterion(ff, 17).Checked = true;
 				CheckedListBox areas = Gui.F<CheckedListBox>(ff, "checkedListBox2");
 				areas.SetItemChecked(0, true);
@@ -268,21 +262,26 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir()) {
 				bool cancelled = false;
+				DateTime shown = DateTime.MaxValue;
 				using (ModalCloser mc = new ModalCloser(delegate(Form f) {
 					if (!(f is FCancel))
 						return false;
-					if (!cancelled)
+					// The user presses Cancel a second after the dialog came, while the stand-in
+					// holds the call.
+					if (shown == DateTime.MaxValue)
+						shown = DateTime.Now;
+					if (!cancelled && DateTime.Now - shown > TimeSpan.FromSeconds(1)) {
 						((Button)f.CancelButton).PerformClick();
-					cancelled = true;
+						cancelled = true;
+					}
 					return true;
 				})) {
-					FMainFrame mf = Gui.Frame(server.Port, 0);
-					FFind ff = Gui.Find(mf);
-					Gui.ChooseSources(ff, "Visi");
+					FFind ff = Gui.FindInAllSources(server.Port);
+					FMainFrame mf = ff.mf;
 					DateTime t0 = DateTime.Now;
 					DataView dv = ResultsTests.Search(ff, 0, "*tinkl*", mc);
 					Assert.True(cancelled);
-					Assert.True(dv.Count < 12);
+					Assert.False(Gui.F<System.Threading.Thread>(ff, "oFindThread").IsAlive);
 					Assert.True(Gui.F<Button>(ff, "bFind").Enabled);
 
 					int before = dv.Count;

@@ -62,14 +62,6 @@ namespace Tests
 			typeof(Updater.Updater).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
 		}
 
-		static void RunMainClosing(ModalCloser[] mc, Func<System.Windows.Forms.Form, bool> handle)
-		{
-			Threads.Run(delegate {
-				using (mc[0] = new ModalCloser(handle))
-					RunMain();
-			});
-		}
-
 		static void WriteIni(string server, string run)
 		{
 			Config.parametrai = new Parametrai();
@@ -134,8 +126,8 @@ namespace Tests
 		public void FileArgumentIsStartedWithoutUpdating()
 		{
 			using (TempDir d = new TempDir()) {
-				Threads.Run(delegate { RunMain(ExeToStart()); });
-				Threads.Run(delegate { RunMain(Path.Combine(d.Path, "nera.exe")); });
+				RunMain(ExeToStart());
+				RunMain(Path.Combine(d.Path, "nera.exe"));
 				Assert.False(File.Exists("updater.ini"));
 			}
 		}
@@ -146,15 +138,16 @@ namespace Tests
 			using (TempDir d = new TempDir()) {
 				Config.parametrai = new Parametrai();
 				string tbInfo = null;
-				ModalCloser[] mc = new ModalCloser[1];
-				RunMainClosing(mc, delegate(System.Windows.Forms.Form box) {
+				using (ModalCloser mc = new ModalCloser(delegate(System.Windows.Forms.Form box) {
 					foreach (System.Windows.Forms.Form o in System.Windows.Forms.Application.OpenForms)
 						if (o is fMain)
 							tbInfo = ((fMain)o).tbInfo.Text;
 					return false;
-				});
-				Assert.Single(mc[0].Texts);
-				Assert.StartsWith("Sistemos atnaujinimo klaida", mc[0].Texts[0]);
+				})) {
+					RunMain();
+					Assert.Single(mc.Texts);
+					Assert.StartsWith("Sistemos atnaujinimo klaida", mc.Texts[0]);
+				}
 				Assert.Contains("Sistemos atnaujinimo klaida", tbInfo);
 				Assert.Contains("nenurodyta4", File.ReadAllText("updater.ini"));
 			}

@@ -1410,6 +1410,11 @@ namespace GUI
 					else 
 					{
 						System.Console.WriteLine("System.Exception:\n" + x.Message, "BeginFind");
+						// .NET Framework's SqlClient breaks a connection whose reading was aborted;
+						// Mono's leaves it in the middle of the answer. It is dropped here, and
+						// opened anew below.
+						SqlConnection.ClearPool(cn);
+						cn.Close();
 					}
 
 					if (cmd2 != null){
@@ -1571,6 +1576,9 @@ namespace GUI
 						cmd2.Cancel();
 					}
 					th.Abort();
+					// The aborted search finishes its catch (it reopens the connection) before
+					// anything else uses the connection.
+					th.Join();
 					th = null;
 				}
 				catch ( System.Exception e ) {
