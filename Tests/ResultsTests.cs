@@ -262,7 +262,7 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir()) {
 				bool cancelled = false;
-				DateTime shown = DateTime.MaxValue;
+				DateTime shown = DateTime.MaxValue, pressed = DateTime.MaxValue;
 				using (ModalCloser mc = new ModalCloser(delegate(Form f) {
 					if (!(f is FCancel))
 						return false;
@@ -271,6 +271,7 @@ namespace Tests
 					if (shown == DateTime.MaxValue)
 						shown = DateTime.Now;
 					if (!cancelled && DateTime.Now - shown > TimeSpan.FromSeconds(1)) {
+						pressed = DateTime.Now;
 						((Button)f.CancelButton).PerformClick();
 						cancelled = true;
 					}
@@ -278,17 +279,22 @@ namespace Tests
 				})) {
 					FFind ff = Gui.FindInAllSources(server.Port);
 					FMainFrame mf = ff.mf;
-					DateTime t0 = DateTime.Now;
+					DataGrid grid = Gui.F<DataGrid>(ff, "dataGrid1");
+					string caption = grid.CaptionText;
+					int before = Gui.F<DataView>(ff, "dvterm").Count;
 					DataView dv = ResultsTests.Search(ff, 0, "*tinkl*", mc);
 					Assert.True(cancelled);
+					// The window answers at once, not when the stand-in's three seconds are over.
+					Assert.True(DateTime.Now - pressed < TimeSpan.FromSeconds(1));
 					Assert.False(Gui.F<System.Threading.Thread>(ff, "oFindThread").IsAlive);
 					Assert.True(Gui.F<Button>(ff, "bFind").Enabled);
+					// The cancelled search loads no rows.
+					Assert.Equal(before, dv.Count);
+					Assert.Equal(caption, grid.CaptionText);
 
-					int before = dv.Count;
 					dv = ResultsTests.Search(ff, 0, "*tinkl*", mc);
 					Assert.Equal(before + 12, dv.Count);
-					Assert.StartsWith("Rasta reikšmių: 12.", Gui.F<DataGrid>(ff, "dataGrid1").CaptionText);
-					Assert.True(DateTime.Now - t0 > TimeSpan.FromSeconds(3));
+					Assert.StartsWith("Rasta reikšmių: 12.", grid.CaptionText);
 					mf.Close();
 				}
 			}

@@ -1411,8 +1411,10 @@ namespace GUI
 					{
 						System.Console.WriteLine("System.Exception:\n" + x.Message, "BeginFind");
 						// .NET Framework's SqlClient breaks a connection whose reading was aborted;
-						// Mono's leaves it in the middle of the answer. It is dropped here, and
+						// Mono's leaves it in the middle of the answer. The command is cancelled (else
+						// Close waits for the whole answer) and the connection dropped here, and
 						// opened anew below.
+						cmd2.Cancel();
 						SqlConnection.ClearPool(cn);
 						cn.Close();
 					}
@@ -1569,16 +1571,16 @@ namespace GUI
 		private void thStop(Thread th) {
 			if (th != null) {
 				try {
+					// The search is aborted first and finishes its catch (it reopens the connection):
+					// Mono's Cancel waits until the running command's answer has arrived.
+					th.Abort();
+					th.Join();
 					if (cmd != null) {
 						cmd.Cancel();
 					}
 					if (cmd2 != null) {
 						cmd2.Cancel();
 					}
-					th.Abort();
-					// The aborted search finishes its catch (it reopens the connection) before
-					// anything else uses the connection.
-					th.Join();
 					th = null;
 				}
 				catch ( System.Exception e ) {
