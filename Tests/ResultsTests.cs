@@ -170,6 +170,9 @@ namespace Tests
 			using (ModalCloser mc = Closer()) {
 				FFind ff = Gui.FindInAllSources(server.Port);
 				FMainFrame mf = ff.mf;
+				// The buttons and the lowest criteria lie inside the window (they need an Arial-metric font).
+				foreach (Control c in new Control[] { ff.bReport, Gui.F<Button>(ff, "button2"), Gui.F<CheckBox>(ff, "checkBox5") })
+					Assert.True(ff.ClientRectangle.Contains(ff.RectangleToClient(c.Parent.RectangleToScreen(c.Bounds))), c.Text);
 				DataView dv = Search(ff, 0, "*tinkl*", mc);
 				DataGrid grid = Gui.F<DataGrid>(ff, "dataGrid1");
 
