@@ -91,33 +91,35 @@ namespace Updater
 				_TextBox.Refresh();
 			}
 			WebRequest request = HttpWebRequest.Create(path.Destination);
-			WebResponse response = request.GetResponse();
-
-			Stream isFile = response.GetResponseStream();
-			Int64 FileSize = response.ContentLength;
-
-			FileStream fsFile = new FileStream(path.Source, FileMode.Create);
-
-			// parodome eigos juosta
-			if (_ProgressBar != null) 
+			// the response, its stream and the file are closed also when the download fails
+			using (WebResponse response = request.GetResponse())
+			using (Stream isFile = response.GetResponseStream())
 			{
-				_ProgressBar.Value = _ProgressBar.Minimum;
-				if (FileSize < Int32.MaxValue)
+				Int64 FileSize = response.ContentLength;
+
+				using (FileStream fsFile = new FileStream(path.Source, FileMode.Create))
 				{
-					_ProgressBar.Step = 1;
-					_ProgressBar.Maximum = (int) FileSize / buf.Length + 1;
+					// parodome eigos juosta
+					if (_ProgressBar != null) 
+					{
+						_ProgressBar.Value = _ProgressBar.Minimum;
+						if (FileSize < Int32.MaxValue)
+						{
+							_ProgressBar.Step = 1;
+							_ProgressBar.Maximum = (int) FileSize / buf.Length + 1;
+						}
+					}
+			
+					while (true)
+					{
+						int blockSize = isFile.Read(buf, 0, buf.Length);
+						if (blockSize == 0)
+							break;
+						fsFile.Write(buf, 0, blockSize);                // Write file block
+						if (_ProgressBar != null) _ProgressBar.PerformStep();
+					}
 				}
 			}
-			
-			while (true)
-			{
-				int blockSize = isFile.Read(buf, 0, buf.Length);
-				if (blockSize == 0)
-					break;
-				fsFile.Write(buf, 0, blockSize);                // Write file block
-				if (_ProgressBar != null) _ProgressBar.PerformStep();
-			}
-			fsFile.Close();
 		}
 	}
 
