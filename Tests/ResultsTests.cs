@@ -35,8 +35,19 @@ namespace Tests
 
 		static ModalCloser Closer()
 		{
-			// The search closes its cancel dialog itself.
-			return new ModalCloser(f => f is FCancel);
+			// The search closes its cancel dialog itself; one that a failed search leaves open is
+			// closed after ten seconds, so that the test fails instead of waiting.
+			Form open = null;
+			DateTime since = DateTime.Now;
+			return new ModalCloser(f => {
+				if (!(f is FCancel))
+					return false;
+				if (f != open) {
+					open = f;
+					since = DateTime.Now;
+				}
+				return DateTime.Now - since < TimeSpan.FromSeconds(10);
+			});
 		}
 
 		static string[] Terms(DataView dv)
@@ -49,6 +60,8 @@ namespace Tests
 		{
 			using (TempDir d = new TempDir())
 			using (ModalCloser mc = Closer()) {
+				// The search thread reaches the controls only through their own thread.
+				Control.CheckForIllegalCrossThreadCalls = true;
 				FFind ff = Gui.FindInAllSources(server.Port);
 				FMainFrame mf = ff.mf;
 				DataView dv = Search(ff, 0, "*tinkl*", mc);
@@ -76,6 +89,7 @@ namespace Tests
 				Assert.Contains(mf.messages[14], mc.Texts.Single());
 				Assert.Equal(new string[] { "modemas" }, Terms(dv));
 				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FCancel);
+				Control.CheckForIllegalCrossThreadCalls = false;
 				mf.Close();
 			}
 		}
@@ -116,6 +130,15 @@ namespace Tests
 				string[] both = Terms(Search(ff, 0, "*tinkl*", mc)).ToArray();
 				Assert.True(both.Length > 0 && both.Length < all.Length);
 				Assert.Equal(22, (int)Gui.Call(ff, "GetSqlQueryNumber"));
+
+				// A source with no foreign language leaves the language list empty: the
+				// foreign-language criterion finds nothing.
+				CheckedListBox sources = Gui.F<CheckedListBox>(ff, "checkedListBox1");
+				sources.SetItemChecked(3, false);
+				sources.SetItemChecked(4, true);
+				Assert.True(Gui.WaitFor(() => Gui.F<ComboBox>(ff, "comboBox1").Items.Count == 0 && Gui.Criterion(ff, 7).Enabled));
+				Assert.Empty(find(7, "tinkl*"));
+				Assert.Equal("", ff.cmd2.Parameters["@kalba"].Value);
 				Assert.Empty(mc.Texts);
 				mf.Close();
 			}
@@ -240,7 +263,7 @@ namespace Tests
 				Assert.False(Gui.Criterion(ff, 0).Checked || Gui.Criterion(ff, 17).Checked);
 				Assert.Equal("", Gui.F<RichTextBox>(ff, "richTextBox1").Text);
 				Assert.Empty(areas.CheckedItems);
-				Assert.Equal(4, sources.CheckedItems.Count);
+				Assert.Equal(5, sources.CheckedItems.Count);
 
 				Gui.F<CheckBox>(ff, "checkBox21").Checked = false;
 				Gui.F<Button>(ff, "button1").PerformClick();

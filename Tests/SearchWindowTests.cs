@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using GUI;
 using Xunit;
@@ -35,14 +36,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void LoadsSourcesEndingInVisiAndShowsTheChosenBibliography()
+		public void LoadsSourcesSortedByNameWithVisiAndShowsTheChosenBibliography()
 		{
 			using (TempDir d = new TempDir()) {
 				FMainFrame mf = Gui.Frame(server.Port, 0);
 				Assert.True(mf.ConnInfo.ActiveConnection);
 				FFind ff = Gui.Find(mf);
 				CheckedListBox sources = Gui.F<CheckedListBox>(ff, "checkedListBox1");
-				Assert.Equal(new string[] { "Elektronikos terminų žodynas", "Informatikos terminų žodynas", "Ryšių terminų žodynas", "Visi" }, Items(sources));
+				Assert.Equal(new string[] { "Elektronikos terminų žodynas", "Informatikos terminų žodynas", "Ryšių terminų žodynas", "Visi", "Žemės ūkio terminų žodynas" }, Items(sources));
 				sources.SelectedIndex = 1;
 				Application.DoEvents();
 				Assert.StartsWith("Informatikos terminų žodynas / sudarė A. Kazlauskas", Gui.F<TextBox>(ff, "textBoxBibliografija").Text);
@@ -56,6 +57,8 @@ namespace Tests
 			using (TempDir d = new TempDir()) {
 				FMainFrame mf = Gui.Frame(server.Port, 0);
 				FFind ff = Gui.Find(mf);
+				int workers, io;
+				ThreadPool.GetAvailableThreads(out workers, out io);
 				Assert.True(Lists(ff, "", "", "", "", ""));
 				Assert.False(Gui.Criterion(ff, 0).Enabled);
 
@@ -64,13 +67,30 @@ namespace Tests
 
 				CheckedListBox sources = Gui.F<CheckedListBox>(ff, "checkedListBox1");
 				sources.SetItemChecked(3, true);
-				Assert.Equal(4, sources.CheckedItems.Count);
+				Assert.Equal(5, sources.CheckedItems.Count);
 				Assert.True(Gui.WaitFor(() => Lists(ff, "elektronika,fizika,informatika,matematika,ryšiai", "anglų,prancūzų,vokiečių",
 					"leistinas,netinkamas,pasenęs,tinkamas", "anglų,graikų,lotynų,prancūzų", "1 kirčiuotė,2 kirčiuotė,3 kirčiuotė,4 kirčiuotė")));
+
+				// An area checked before leaving the criteria sub-tab is not put back into the
+				// list that fewer sources emptied.
+				Gui.Criterion(ff, 17).Checked = true;
+				Gui.F<CheckedListBox>(ff, "checkedListBox2").SetItemChecked(4, true);
+				TabControl subTabs = Gui.F<TabControl>(ff, "tabControl2");
+				subTabs.SelectedIndex = 1;
 
 				sources.SetItemChecked(3, false);
 				Assert.Empty(sources.CheckedItems);
 				Assert.True(Gui.WaitFor(() => Lists(ff, "", "", "", "", "") && !Gui.Criterion(ff, 0).Enabled));
+
+				// The source whose name sorts after "Visi" is chosen alone.
+				sources.SetItemChecked(4, true);
+				Assert.Single(sources.CheckedItems);
+				Assert.True(Gui.WaitFor(() => Gui.Criterion(ff, 0).Enabled));
+				subTabs.SelectedIndex = 0;
+				Assert.True(Lists(ff, "", "", "", "", ""));
+
+				// Each refresh gives its timer thread back to the pool.
+				Assert.True(Gui.WaitFor(() => { int w, i; ThreadPool.GetAvailableThreads(out w, out i); return w >= workers; }));
 				mf.Close();
 			}
 		}

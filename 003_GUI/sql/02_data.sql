@@ -4,12 +4,13 @@
 INSERT INTO Saltinis VALUES
 (1,'EKT','Elektronikos terminų žodynas','Elektronikos terminų žodynas / sudarė J. Petraitis. Vilnius: Mokslas, 2001. 420 p.',0),
 (2,'IKT','Informatikos terminų žodynas','Informatikos terminų žodynas / sudarė A. Kazlauskas, R. Jonaitienė. Vilnius: Žodynų leidykla, 2004. 512 p.',1),
-(3,'RYŠ','Ryšių terminų žodynas','Ryšių terminų žodynas / sudarė V. Stankevičius. Kaunas: Technologija, 1999. 288 p.',0);
+(3,'RYŠ','Ryšių terminų žodynas','Ryšių terminų žodynas / sudarė V. Stankevičius. Kaunas: Technologija, 1999. 288 p.',0),
+(4,'ŽŪT','Žemės ūkio terminų žodynas','Žemės ūkio terminų žodynas / sudarė O. Vaitkienė. Kaunas: Akademija, 2003. 196 p.',0);
 
 INSERT INTO Kalba VALUES
 (1,'liet.','lietuvių'),(2,'angl.','anglų'),(3,'vok.','vokiečių'),(4,'rus.','rusų'),(5,'pranc.','prancūzų');
 INSERT INTO Z_SALTINIS_KALBA VALUES
-(1,1),(1,2),(1,3),(2,1),(2,2),(2,5),(3,1),(3,2),(3,3),(3,5);
+(1,1),(1,2),(1,3),(2,1),(2,2),(2,5),(3,1),(3,2),(3,3),(3,5),(4,1);
 
 INSERT INTO Kirciuotes VALUES
 (1,'1 kirčiuotė',1),(2,'2 kirčiuotė',2),(3,'3 kirčiuotė',3),(4,'4 kirčiuotė',4);

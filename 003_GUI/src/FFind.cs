@@ -1361,14 +1361,18 @@ namespace GUI
 
 
 		private void BeginFind() {
-			mf.progressBar1.Value = 0; //progress bar'as
-			mf.progressBar1.Maximum = 3;
-			mf.progressBar1.Step = 1;	
-			mf.progressBar1.PerformStep();
+			// This runs on the search thread: the controls are read and changed on the window's
+			// own thread through Invoke.
+			base.Invoke((MethodInvoker)delegate {
+				mf.progressBar1.Value = 0; //progress bar'as
+				mf.progressBar1.Maximum = 3;
+				mf.progressBar1.Step = 1;	
+				mf.progressBar1.PerformStep();
+			});
 
-			int iQueryNr = GetSqlQueryNumber();
+			int iQueryNr = (int)base.Invoke(new Func<int>(GetSqlQueryNumber));
 			if (iQueryNr > 0) {
-				SqlQueryParamBuilder(ref cmd, iQueryNr, true);
+				base.Invoke((MethodInvoker)delegate { SqlQueryParamBuilder(ref cmd, iQueryNr, true); });
 				SqlConnection cn = cmd.Connection;
 				int iRasta=0;
 				DateTime t1;
@@ -1380,8 +1384,8 @@ namespace GUI
 					myReader.Close();
 				}
 				t1 = DateTime.Now;
-				mf.progressBar1.PerformStep();
-				SqlQueryParamBuilder(ref cmd2, iQueryNr, false);
+				base.Invoke(new MethodInvoker(mf.progressBar1.PerformStep));
+				base.Invoke((MethodInvoker)delegate { SqlQueryParamBuilder(ref cmd2, iQueryNr, false); });
 				System.Data.SqlClient.SqlDataAdapter sda2 = new System.Data.SqlClient.SqlDataAdapter(cmd2);
 				System.Console.WriteLine("Pasiruošėm duomenų įkrovimui");
 				try {
@@ -1393,7 +1397,7 @@ namespace GUI
 						iRasta = (int)cmd2.Parameters["RETURN_VALUE"].Value;
 						if (mf.debug_)
 						{
-							rtbTime.Text = (DateTime.Now - t1) + "\n" + rtbTime.Text;
+							base.Invoke((MethodInvoker)delegate { rtbTime.Text = (DateTime.Now - t1) + "\n" + rtbTime.Text; });
 						}				
 					}else{
 						System.Console.WriteLine("sda neparuoštas darbui!");
@@ -1430,17 +1434,19 @@ namespace GUI
 					}
 				}
 				System.Console.WriteLine("Duomenys gauti per :" + (DateTime.Now - t1));
-				mf.progressBar1.PerformStep();
+				base.Invoke(new MethodInvoker(mf.progressBar1.PerformStep));
 				System.Console.WriteLine("Duomeys perkelti :)");
-				SetCaption(iRasta);
+				base.Invoke(new Action<int>(SetCaption), iRasta);
 				System.Console.WriteLine("Duomeys suskaičiuoti iRasta: " + iRasta);
-				mf.progressBar1.Value = mf.progressBar1.Maximum;
+				base.Invoke((MethodInvoker)delegate { mf.progressBar1.Value = mf.progressBar1.Maximum; });
 			}
 
 			try {
 				if (fc != null) {
 					// The search runs on a worker thread, so the modal cancel dialog is closed
 					// through Invoke on its own thread. Its OK result lets bFind_Click continue.
+					// The Invoke calls above wait for ShowDialog's loop, so the dialog's window
+					// exists by now.
 					fc.Invoke(new CloseCancelForm(closeCancelForm));
 				}
 			}
@@ -1625,7 +1631,7 @@ namespace GUI
 		private string SqlSaltiniaiBuilder() {
 			string s = "";
 			//jei neparinktas visų šaltinių egzistavimas<>true
-			if (!checkedListBox1.GetItemChecked(checkedListBox1.Items.Count - 1)) {
+			if (!checkedListBox1.GetItemChecked(VisiIndex())) {
 				s = dsACC.Z_SALTINIS_KALBA.DefaultView.RowFilter.ToString();
 			}
 			System.Console.WriteLine("Šaltinių filtravimo sąlyga :" + s);
@@ -1719,7 +1725,7 @@ namespace GUI
 				}
 				if (iQueryPar[i] == 7) {
 					spar = cmd.Parameters.Add("@kalba", System.Data.SqlDbType.NVarChar, 2);
-					spar.Value = comboBox1.SelectedValue.ToString();
+					spar.Value = Convert.ToString(comboBox1.SelectedValue);
 				}
 				if (iQueryPar[i] == 5 || iQueryPar[i] == 4) {
 					//	2-rūšinis; izvestinis
@@ -1897,7 +1903,7 @@ namespace GUI
 			if (e.NewValue == CheckState.Checked){
 				la5.Text = null;
 			}else{
-				ResetLaber(19, true);
+				ResetLaber(20, true);
 			}
 		}
 
@@ -1913,7 +1919,7 @@ namespace GUI
 			if (e.NewValue == CheckState.Checked){
 				la3.Text = null;
 			}else{
-				ResetLaber(20, true);
+				ResetLaber(19, true);
 			}
 		}
 
@@ -1970,12 +1976,11 @@ namespace GUI
 				}
 				case 2: {
 					string stmp = GetStringFromBox(iTemp[1]);
-					if (stmp.Length == 0) {
+					if (stmp.Length == 0 || stmp == "<" || stmp == ">") {
 						bret = true;
 					} else {
 						// Type 2 allows digits only, with an optional leading '<' or '>'. For
-						// example, "<12" passes and "1<2" fails. Note that a lone "<" also passes,
-						// because no digit is required after it.
+						// example, "<12" passes and "1<2" fails, and so does a lone "<" or ">".
 						for (int i = 0; i < stmp.Length; i++) {
 							if (stmp[i] < '0' || stmp[i] > '9') {
 								if (i == 0 && (stmp[i] == '<' || stmp[i] == '>')) {
@@ -2119,7 +2124,6 @@ namespace GUI
 		private void RefreshControls(Object o, ElapsedEventArgs e)
 		{
 			base.Invoke(new RefreshControlsInvoked(refreshControlsInvoked));
-			Thread.CurrentThread.Join();
 		}
 		private void refreshControlsInvoked() {
 			// The flag is cleared first so that the programmatic Checked=false changes below do
@@ -2133,8 +2137,6 @@ namespace GUI
 				BuildStringFilter(checkedListBox1, " SaltKodas =", " OR "), 
 				"SrKodas = -666", " OR SrKodas="));
 
-			checkBox2.Enabled = ArNulis(dsACC.Sritis.DefaultView.Count);
-
 			dsACC.Kalba.DefaultView.RowFilter = (FreshControl(dsACC.Z_SALTINIS_KALBA, 
 				BuildStringFilter(checkedListBox1, " SaltKodas =", " OR "), 
 				"KlbKodas = -666", " OR KlbKodas="));
@@ -2147,23 +2149,24 @@ namespace GUI
 				BuildStringFilter(checkedListBox1, " SaltKodas =", " OR "), 
 				"TinKodas = -666", " OR TinKodas="));
 
-			checkBox11.Enabled = ArNulis(dsACC.Tinkamumas.DefaultView.Count);
-
 			dsACC.KilmesKlb.DefaultView.RowFilter = (FreshControl(dsACC.zv_saltinis_kilmes_kalba, 
 				BuildStringFilter(checkedListBox4, " SaltKodas =", " OR "), 
 				"klbKodas = -666", " OR klbKodas="));
 
-			checkBox5.Enabled = ArNulis(dsACC.KilmesKlb.DefaultView.Count);
 			bool bE = false;
 			if (checkedListBox1.CheckedItems.Count > 0) {
 				bE = true;
 			}
 			// Every criterion box except the last is reset. The last one, checkBox22, gets its own
-			// Enabled value below and keeps its checked state.
+			// Enabled value below and keeps its checked state. The area, suitability and origin
+			// criteria stay enabled only while their lists have items.
 			for (int i = 0; i <= aCh.GetUpperBound(0) - 1; i++) { //visi checkboxai yra false. Checkbox'ai pstalutę kontrolė atstatome į naują lygį
 				aCh[i].Enabled = bE;
 				aCh[i].Checked = false;
 			}
+			checkBox2.Enabled = ArNulis(dsACC.Sritis_unikali.DefaultView.Count);
+			checkBox11.Enabled = ArNulis(dsACC.Tinkamumas.DefaultView.Count);
+			checkBox5.Enabled = ArNulis(dsACC.KilmesKlb.DefaultView.Count);
 			for (int i = 0; i <= aTb.GetUpperBound(0); i++) {
 				aTb[i].Enabled = false;
 			}
@@ -2484,9 +2487,7 @@ namespace GUI
 								if (sNuorod1 != "" && !reportData.bElements[3] && drs[i]["laik_poz"].ToString() == "r" || sNuorod2 != "" && !reportData.bElements[0] && drs[i]["laik_poz"].ToString() == "v") {
 									// The second check reads drs[i+1] only when i is below the
 									// upper bound, so the last child never looks past the array.
-									if ((byte)drs[i].ItemArray[14] > 1 || (i < drs.GetUpperBound(0) && (byte)drs[i + 1].ItemArray[14] > 1)) {
-										bDarbo = true;
-									}
+									bDarbo = (byte)drs[i].ItemArray[14] > 1 || (i < drs.GetUpperBound(0) && (byte)drs[i + 1].ItemArray[14] > 1);
 									if (drs[i]["laik_poz"].ToString() == "v") {
 										s4 += @"\line " + RowBuilder(drs[i], true, bDarbo);
 									} else {
@@ -2921,8 +2922,8 @@ namespace GUI
 			if (mf.FillTableFromACC(dsACC.Saltinis, "select * from " + dsACC.Saltinis.TableName)) {
 				dsACC.Saltinis.DefaultView.Sort = "SaltPav";
 				System.Data.DataRow dr = dsACC.Saltinis.NewRow();
-				// The synthetic "Visi" row uses key -666 and is added last. Other code finds it as
-				// the last item and detects it by its -666 key.
+				// The synthetic "Visi" row uses key -666 and is added last. Other code finds it in
+				// the name-sorted list by its -666 key.
 				dr.ItemArray = new object[] { -666, "Visi", "Visi", "" };
 				dsACC.Saltinis.Rows.Add(dr);
 				BindControl(checkedListBox1, dsACC.Saltinis, 2, 0);
@@ -3014,21 +3015,21 @@ namespace GUI
 				#region bUpdateOnTabeChange required
 				checkedListBox1.ItemCheck -= new System.Windows.Forms.ItemCheckEventHandler(this.checkedListBox1_ItemCheck);
 				refreshFlag.bUpdateOnTabeChange = true;
-				// The last item is the "Visi" row that InitKlasifikatoriai appends. Checking it
+				// The item at VisiIndex is the "Visi" row that InitKlasifikatoriai appends. Checking it
 				// checks every source, and unchecking it clears them all.
-				if (e.NewValue == CheckState.Checked && e.Index == checkedListBox1.Items.Count - 1) {
+				if (e.NewValue == CheckState.Checked && e.Index == VisiIndex()) {
 					//if visi parinkti
 					for (int i = 0; i < checkedListBox1.Items.Count; i++) {
 						checkedListBox1.SetItemChecked(i, true);
 					}
-				} else if (e.NewValue == CheckState.Unchecked && e.Index == checkedListBox1.Items.Count - 1) {
+				} else if (e.NewValue == CheckState.Unchecked && e.Index == VisiIndex()) {
 					//jei visi nuimti
 					for (int i = 0; i < checkedListBox1.Items.Count; i++) {
 						checkedListBox1.SetItemChecked(i, false);
 					}
 				} else if (e.NewValue == CheckState.Unchecked) {
 					//jei nuimamas kazkoks
-					checkedListBox1.SetItemChecked(checkedListBox1.Items.Count - 1, false);
+					checkedListBox1.SetItemChecked(VisiIndex(), false);
 				}
 
 				System.Console.WriteLine("t.Start();");
@@ -3039,6 +3040,17 @@ namespace GUI
 				t.Interval = 1000;
 				t.Enabled = true;
 			}
+		}
+
+
+		private int VisiIndex() {
+			// The list is sorted by name, so the "Visi" row is found by its -666 key: a source
+			// whose name sorts after it comes below it.
+			int i = 0;
+			while (((System.Data.DataRowView)checkedListBox1.Items[i])[0].ToString() != "-666") {
+				i++;
+			}
+			return i;
 		}
 
 
@@ -3685,9 +3697,9 @@ namespace GUI
 		private void checkedBoxArraySetter(CheckedListBox ch, int[] iArray) {
 			if (iArray != null) {
 				for (int i = 0; i <= iArray.GetUpperBound(0); i++) {
-					// This check can only trigger when an array index is larger than the item
-					// count. It still allows iArray values that point past the end of the list.
-					if (ch.Items.Count < i) //tiek, kad nepanašėtų į ne forname rodomus dalykus
+					// Nothing is restored when a saved index points past the end of the list, as
+					// it does after the list's filter shrank it.
+					if (ch.Items.Count <= iArray[i]) //tiek, kad nepanašėtų į ne forname rodomus dalykus
 					{
 						return;
 					}
