@@ -64,8 +64,8 @@ namespace Updater
 
 	public struct Path
 	{
-		public string Source;
-		public string Destination;
+		public string LocalFile;
+		public string Url;
 	}
 
 	public class Downloader
@@ -87,17 +87,17 @@ namespace Updater
 			//failinio atsisjuntimas
 			if (_TextBox != null)
 			{
-				this._TextBox.AppendText(string.Format("Parsiunčiamas failas {0}\n",path.Destination));
+				this._TextBox.AppendText(string.Format("Parsiunčiamas failas {0}\n",path.Url));
 				_TextBox.Refresh();
 			}
-			WebRequest request = HttpWebRequest.Create(path.Destination);
+			WebRequest request = HttpWebRequest.Create(path.Url);
 			// the response, its stream and the file are closed also when the download fails
 			using (WebResponse response = request.GetResponse())
-			using (Stream isFile = response.GetResponseStream())
+			using (Stream responseStream = response.GetResponseStream())
 			{
 				Int64 FileSize = response.ContentLength;
 
-				using (FileStream fsFile = new FileStream(path.Source, FileMode.Create))
+				using (FileStream fsFile = new FileStream(path.LocalFile, FileMode.Create))
 				{
 					// parodome eigos juosta
 					if (_ProgressBar != null) 
@@ -112,7 +112,7 @@ namespace Updater
 			
 					while (true)
 					{
-						int blockSize = isFile.Read(buf, 0, buf.Length);
+						int blockSize = responseStream.Read(buf, 0, buf.Length);
 						if (blockSize == 0)
 							break;
 						fsFile.Write(buf, 0, blockSize);                // Write file block
@@ -152,42 +152,42 @@ namespace Updater
 			Downloader dt = new Downloader(tbInfo, pBar);
 
 			Path versPath = new Path();
-			versPath.Source =  "_"+Config.parametrai.versijos_failas;
-			versPath.Destination = Config.parametrai.serverio_adresas + Config.parametrai.versijos_failas;
+			versPath.LocalFile =  "_"+Config.parametrai.versijos_failas;
+			versPath.Url = Config.parametrai.serverio_adresas + Config.parametrai.versijos_failas;
 			
 			Path programPath = new Path();
-			programPath.Source = "_" + Config.parametrai.atnaujinimu_failas;
-			programPath.Destination = Config.parametrai.serverio_adresas + Config.parametrai.atnaujinimu_failas;
+			programPath.LocalFile = "_" + Config.parametrai.atnaujinimu_failas;
+			programPath.Url = Config.parametrai.serverio_adresas + Config.parametrai.atnaujinimu_failas;
 			
 			//nuskaitome kiek nauja versija
 			tbInfo.AppendText("Palyginamos programos versijos...\n");
 			dt.Get(versPath);
-			int versintVers = GetVersija(versPath.Source);
+			int serverVers = GetVersija(versPath.LocalFile);
 			int localvers = GetVersija(Config.parametrai.versijos_failas);
 					
 			tbInfo.AppendText(String.Format("Sistemoje naudojama versija: {0} v.\n", localvers));
 			
-			if (versintVers > localvers)
+			if (serverVers > localvers)
 			{
-				tbInfo.AppendText(String.Format("Pateikta nauja programos versija: {0} v.\n", versintVers));
+				tbInfo.AppendText(String.Format("Pateikta nauja programos versija: {0} v.\n", serverVers));
 
 				//jei pasikeite ir programa
-				if (File.Exists(programPath.Source)) File.Delete(programPath.Source);
+				if (File.Exists(programPath.LocalFile)) File.Delete(programPath.LocalFile);
 				dt.Get(programPath);
 
 				// istrinam senu versijos faila ir perkeliampa nauja
 				File.Delete(Config.parametrai.versijos_failas);
-				File.Move(versPath.Source, Config.parametrai.versijos_failas);
+				File.Move(versPath.LocalFile, Config.parametrai.versijos_failas);
 				
 				tbInfo.AppendText("Sėkmingai atnaujinta sistema\n");
 				MessageBox.Show("Sėkmingai atnaujinta sistema");
 
-				ProcessStartInfo proc = new ProcessStartInfo(programPath.Source);
+				ProcessStartInfo proc = new ProcessStartInfo(programPath.LocalFile);
 				Process.Start(proc);
 			}
 			else
 			{
-				tbInfo.AppendText(String.Format("Sistemoje jau įdiegta naujausia versija\n"));
+				tbInfo.AppendText("Sistemoje jau įdiegta naujausia versija\n");
 				
 				ProcessStartInfo proc = new ProcessStartInfo(Config.parametrai.paleidziamas_failas);
 				if (File.Exists(Config.parametrai.paleidziamas_failas))
@@ -200,13 +200,13 @@ namespace Updater
 			int v = -1;
 			if (File.Exists(versijos_fn))
 			{
-				string github_versija;
+				string versija;
 				StreamReader sr = File.OpenText(versijos_fn);
-				github_versija  = sr.ReadLine();
+				versija  = sr.ReadLine();
 				sr.Close();
 				try
 				{
-					v = Int32.Parse(github_versija);
+					v = Int32.Parse(versija);
 				}
 				catch {}
 			}

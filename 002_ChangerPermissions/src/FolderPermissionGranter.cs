@@ -12,7 +12,7 @@ namespace ChangerPermissions
 			if (args[0].IndexOf('"') >= 0) return;
 			OperatingSystem osInfo = Environment.OSVersion;
 			
-			if ((int)osInfo.Platform != (int)PlatformID.Win32NT)
+			if (osInfo.Platform != PlatformID.Win32NT)
 				return;
 			
 			ProcessStartInfo processStartInfo = new ProcessStartInfo();
