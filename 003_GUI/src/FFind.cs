@@ -14,7 +14,7 @@ namespace GUI
 	/// Summary description for Find.
 	/// </summary>
 	public class FFind: System.Windows.Forms.Form {
-		#region menesuo fomos kintamieji
+		#region formos kintamieji
 		private struct CheckedListBoxCheckedItems
 		{
 			public int[] Saltinis;
@@ -1632,7 +1632,7 @@ namespace GUI
 			string s = "";
 			//jei neparinktas visų šaltinių egzistavimas<>true
 			if (!checkedListBox1.GetItemChecked(VisiIndex())) {
-				s = dsACC.Z_SALTINIS_KALBA.DefaultView.RowFilter.ToString();
+				s = dsACC.Z_SALTINIS_KALBA.DefaultView.RowFilter;
 			}
 			System.Console.WriteLine("Šaltinių filtravimo sąlyga :" + s);
 			return s;
@@ -1801,7 +1801,7 @@ namespace GUI
 				}
 			}
 			foreach (System.Data.SqlClient.SqlParameter sp in cmd.Parameters) {
-				System.Console.WriteLine(sp.ParameterName + ": " + (sp.ParameterName == "@PASSWORD" ? (object)"***" : sp.Value));
+				System.Console.WriteLine(sp.ParameterName + ": " + (sp.ParameterName == "@PASSWORD" ? "***" : sp.Value));
 			}
 			return cmd;
 		}
@@ -1836,7 +1836,7 @@ namespace GUI
 			} else {
 				iQueryNumber = -1;
 			}
-			System.Console.WriteLine("SQL proceduros ch control'u filtravimo sąlyga: " + dsACC.Z_CHBOX.DefaultView.RowFilter.ToString() + "\n  proceduros numeris: " + iQueryNumber.ToString());
+			System.Console.WriteLine("SQL proceduros ch control'u filtravimo sąlyga: " + dsACC.Z_CHBOX.DefaultView.RowFilter + "\n  proceduros numeris: " + iQueryNumber.ToString());
 
 			return iQueryNumber;
 		}
@@ -2164,9 +2164,9 @@ namespace GUI
 				aCh[i].Enabled = bE;
 				aCh[i].Checked = false;
 			}
-			checkBox2.Enabled = ArNulis(dsACC.Sritis_unikali.DefaultView.Count);
-			checkBox11.Enabled = ArNulis(dsACC.Tinkamumas.DefaultView.Count);
-			checkBox5.Enabled = ArNulis(dsACC.KilmesKlb.DefaultView.Count);
+			checkBox2.Enabled = ArNeNulis(dsACC.Sritis_unikali.DefaultView.Count);
+			checkBox11.Enabled = ArNeNulis(dsACC.Tinkamumas.DefaultView.Count);
+			checkBox5.Enabled = ArNeNulis(dsACC.KilmesKlb.DefaultView.Count);
 			for (int i = 0; i <= aTb.GetUpperBound(0); i++) {
 				aTb[i].Enabled = false;
 			}
@@ -2184,7 +2184,7 @@ namespace GUI
 		}
 
 
-		private bool ArNulis(int i) {
+		private bool ArNeNulis(int i) {
 			if (i > 0) {
 				return true;
 			}
@@ -2225,7 +2225,7 @@ namespace GUI
 			byte[] bs = ue.GetBytes(s);
 			string ret = "";
 			for (int i = 0; i < bs.Length; i += 2) {
-				ret += "\\u" + ((int)bs[i] + bs[i + 1] * 256).ToString() + "  ";
+				ret += "\\u" + (bs[i] + bs[i + 1] * 256).ToString() + "  ";
 			}
 			return ret;
 		}
@@ -2361,7 +2361,7 @@ namespace GUI
 			}
 
 			if (!reportData.bElements[0] && pr[21].ToString() != "") {
-				s1 = s1 + string.Format("{0}", UniCode(pr[21].ToString()));
+				s1 = s1 + UniCode(pr[21].ToString());
 			}
 
 			if (!reportData.bElements[2] && pr[11].ToString() != "") {
@@ -2480,18 +2480,18 @@ namespace GUI
 					if (!indent) {
 						if (reportData.iType == 0 || reportData.iType == 2) {
 							System.Data.DataRow[] drs = pr.GetChildRows(dsACC.Relations["TableTable"]);
-							bool bDarbo = false;
+							bool bReiksmeVisible = false;
 							string s4 = "";
 							string s5 = "";
 							for (int i = 0; i <= drs.GetUpperBound(0); i++) {
 								if (sNuorod1 != "" && !reportData.bElements[3] && drs[i]["laik_poz"].ToString() == "r" || sNuorod2 != "" && !reportData.bElements[0] && drs[i]["laik_poz"].ToString() == "v") {
 									// The second check reads drs[i+1] only when i is below the
 									// upper bound, so the last child never looks past the array.
-									bDarbo = (byte)drs[i].ItemArray[14] > 1 || (i < drs.GetUpperBound(0) && (byte)drs[i + 1].ItemArray[14] > 1);
+									bReiksmeVisible = (byte)drs[i].ItemArray[14] > 1 || (i < drs.GetUpperBound(0) && (byte)drs[i + 1].ItemArray[14] > 1);
 									if (drs[i]["laik_poz"].ToString() == "v") {
-										s4 += @"\line " + RowBuilder(drs[i], true, bDarbo);
+										s4 += @"\line " + RowBuilder(drs[i], true, bReiksmeVisible);
 									} else {
-										s5 += @"\line " + RowBuilder(drs[i], true, bDarbo);
+										s5 += @"\line " + RowBuilder(drs[i], true, bReiksmeVisible);
 									}
 								}
 							}
@@ -2772,7 +2772,7 @@ namespace GUI
 			dsACC.ReportText.Clear();
 			dsACC.ReportTable.Clear();
 
-			bool bDarbo;
+			bool bReiksmeVisible;
 			string sRep = "";
 			string sRep1 = "";
 
@@ -2812,12 +2812,12 @@ namespace GUI
 					// contain any row with TrmReiksmNr above 1. That decides whether sense numbers
 					// are printed.
 					if (dsACC.Tables["Table"].Select("lizdKodas =" + dv[i].Row[2].ToString() + "AND TrmReiksmNr>1 AND SaltKodas =" + dv[i].Row[15].ToString()).Length > 0) {
-						bDarbo = true;
+						bReiksmeVisible = true;
 					} else {
-						bDarbo = false;
+						bReiksmeVisible = false;
 					}
 					mf.progressBar1.PerformStep();
-					sRep1 = RowBuilder(dv[i].Row, false, bDarbo);
+					sRep1 = RowBuilder(dv[i].Row, false, bReiksmeVisible);
 					sRep = sRep + sRep1 + @"\par\pard \par\pard ";
 
 					mf.progressBar1.Visible = false;
@@ -2836,12 +2836,12 @@ namespace GUI
 					// term both show their numbers.
 					if ((byte)dv[i].Row[14]>1 ||  (i+1<dv.Count && (byte)dv[i+1].Row[14] > 1) )
 					{
-						bDarbo  =true;
+						bReiksmeVisible  =true;
 					}else{
-						bDarbo = false;
+						bReiksmeVisible = false;
 					}
 
-					sRep = RowBuilder(dv[i].Row, false, bDarbo);
+					sRep = RowBuilder(dv[i].Row, false, bReiksmeVisible);
 					// Ordering by nest indents more deeply: indent levels are widened, and group 2
 					// or 3 rows are pushed to a deeper left margin so the nest hierarchy is
 					// visible.
@@ -2869,11 +2869,11 @@ namespace GUI
 				{
 					if ((byte)dv[i].Row[14]>1 ||  (i+1<dv.Count && (byte)dv[i+1].Row[14] > 1) )
 					{
-						bDarbo  =true;
+						bReiksmeVisible  =true;
 					}else{
-						bDarbo = false;
+						bReiksmeVisible = false;
 					}
-					RowBuilder(dv[i].Row,bDarbo);
+					RowBuilder(dv[i].Row,bReiksmeVisible);
 					mf.progressBar1.PerformStep();
 				}
 			}
@@ -2987,11 +2987,11 @@ namespace GUI
 		}
 
 
-		private void BindControl(CheckedListBox checkedListBox1, System.Data.DataTable dt, int iDisplayMemberIndex, int iValueMemberIndex) {
+		private void BindControl(CheckedListBox ch, System.Data.DataTable dt, int iDisplayMemberIndex, int iValueMemberIndex) {
 			try {
-				checkedListBox1.DataSource = dt;
-				checkedListBox1.DisplayMember = dt.Columns[iDisplayMemberIndex].ColumnName;
-				checkedListBox1.ValueMember = dt.Columns[iValueMemberIndex].ColumnName;
+				ch.DataSource = dt;
+				ch.DisplayMember = dt.Columns[iDisplayMemberIndex].ColumnName;
+				ch.ValueMember = dt.Columns[iValueMemberIndex].ColumnName;
 			}
 			catch ( System.Exception ex ) {
 				MessageBox.Show("Klaida:\n" + ex.Message);
@@ -3453,7 +3453,7 @@ namespace GUI
 
 			// These are pairs of (text box index in aTb, criterion index in aCh). A criterion's
 			// own text box is enabled only while that criterion is checked.
-			int[][] sfwttbn = new int[][]{
+			int[][] iTbIndexer = new int[][]{
 											 new int[] {2, 8},
 											 new int[] {3, 9},
 											 new int[] {6, 10},
@@ -3462,10 +3462,10 @@ namespace GUI
 											 new int[] {4, 16}
 										 };
 
-			foreach (int[] imns in sfwttbn) {
-				aTb[imns[0]].Enabled = this.aCh[imns[1]].Checked;
-				if (iChIndex == imns[1]) {
-					aTb[imns[0]].Focus();
+			foreach (int[] iPair in iTbIndexer) {
+				aTb[iPair[0]].Enabled = this.aCh[iPair[1]].Checked;
+				if (iChIndex == iPair[1]) {
+					aTb[iPair[0]].Focus();
 				}
 			}
 		}

@@ -68,7 +68,7 @@ namespace GUI
 	/// Pagrindinis programos langas (MDI).
 	/// </summary>
 	public class FMainFrame: System.Windows.Forms.Form {
-		#region menesuo fomos kintamieji
+		#region formos kintamieji
 		public class UserInfo {
 			public string UserName;
 			public string Password;
