@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>003_GUI without a database: the main window, the search windows and the report forms.</summary>
+	/// <summary>GUI without a database: the main window, the search windows and the report forms.</summary>
 	public class FrameTests
 	{
 		[Fact]

@@ -1,6 +1,6 @@
 // A stand-in for the Crystal Reports viewer (CrystalDecisions.Windows.Forms.CrystalReportViewer),
 // which can't be had here. It shows the report rows (RTF texts) in one RichTextBox and exports them
-// as one RTF file. Only the members that 003_GUI's FFind and FReport call are here.
+// as one RTF file. Only the members that GUI's FFind and FReport call are here.
 using System;
 using System.Data;
 using System.IO;

@@ -1,5 +1,5 @@
 # A stand-in for Microsoft SQL Server, which can't be had here: it speaks enough TDS 7.4 for
-# Mono's System.Data.SqlClient and serves 003_GUI/sql/ from an in-memory sqlite3 database
+# Mono's System.Data.SqlClient and serves GUI/sql/ from an in-memory sqlite3 database
 # (SELECT batches, and the procedure zp_uzklausa_2 from zp_uzklausa_2.py).
 # Usage: python3 stubs/sqlserver/server.py [PORT] [--delay SECONDS]
 #   PORT defaults to 1433 (0 picks a free one); --delay makes each procedure call wait that long
@@ -8,7 +8,7 @@ import argparse, glob, os, queue, re, socket, sqlite3, struct, sys, threading
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 sys.path.insert(0, HERE)
-SQL_DIR = os.path.join(HERE, '..', '..', '003_GUI', 'sql')
+SQL_DIR = os.path.join(HERE, '..', '..', 'GUI', 'sql')
 COLLATION = b'\x09\x04\xd0\x00\x34'  # Latin1_General_CI_AS
 DONE_MORE, DONE_ERROR, DONE_COUNT, DONE_ATTN = 0x01, 0x02, 0x10, 0x20
 INTN_SIZE = {'tinyint': 1, 'int': 4}

@@ -1,9 +1,9 @@
 # Part of the SQL Server stand-in (SQL Server can't be had here): the stored procedure
-# zp_uzklausa_2 that the client calls (003_GUI/src/FFind.cs, BeginFind and SqlQueryParamBuilder),
-# written over the term tables of 003_GUI/sql/03_terms.sql.
+# zp_uzklausa_2 that the client calls (GUI/FFind.cs, BeginFind and SqlQueryParamBuilder),
+# written over the term tables of GUI/sql/03_terms.sql.
 #
 # run(db, params) -> (result_sets, return_status)
-#   db: sqlite3 connection with 003_GUI/sql/ loaded.
+#   db: sqlite3 connection with GUI/sql/ loaded.
 #   params: the parameters the client sent, keys lower-cased without '@', values int/str/None.
 #   result_sets: six (columns, rows), landing in Table, Table1 ... Table5 of Dataset1; columns are
 #   (name, sqltype) with sqltype 'int', 'tinyint' or 'nvarchar'.
